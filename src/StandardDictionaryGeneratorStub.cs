@@ -152,6 +152,35 @@ internal abstract class StandardDictionaryGeneratorStub
         return result;
     }
     /// <summary>
+    /// Builds the dictionary of one name/value pair, given as name, value.
+    /// </summary>
+    internal static Dictionary<string, object> b(params object[] pairs)
+    {
+        return CreateDictionary((string)pairs[0], pairs[1]);
+    }
+    /// <summary>
+    /// Builds the dictionary of two name/value pairs, given in order.
+    /// </summary>
+    internal static Dictionary<string, object> c(params object[] pairs)
+    {
+        return CreateDictionary((string)pairs[0], pairs[1], (string)pairs[2], pairs[3]);
+    }
+    /// <summary>
+    /// Builds the dictionary of three name/value pairs, given in order.
+    /// </summary>
+    internal static Dictionary<string, object> d(params object[] pairs)
+    {
+        return CreateDictionary((string)pairs[0], pairs[1], (string)pairs[2], pairs[3], (string)pairs[4], pairs[5]);
+    }
+    /// <summary>
+    /// Builds the dictionary of four name/value pairs, given in order.
+    /// </summary>
+    internal static Dictionary<string, object> e(params object[] pairs)
+    {
+        return CreateDictionary(
+            (string)pairs[0], pairs[1], (string)pairs[2], pairs[3], (string)pairs[4], pairs[5], (string)pairs[6], pairs[7]);
+    }
+    /// <summary>
     /// A public constructor on an abstract class can only be reached from derived types. All the
     /// helpers are static, so no instance is needed to use them.
     /// </summary>
