@@ -158,6 +158,7 @@ public unsafe class CachingStubTests
     [Fact]
     public void IndexListsExactlyThePartsThatExportEachContract()
     {
+        var parts = AllParts().ToDictionary(part => (int)part.Metadata["PartType"]);
         var listed = Index().ToDictionary(
             entry => entry.Key,
             entry => entry.Value.Select(pointer => (int)Call(pointer).Metadata["PartType"]).ToList());
@@ -165,11 +166,10 @@ public unsafe class CachingStubTests
         {
             foreach (var partType in contract.Value)
             {
-                var part = AllParts().Single(candidate => (int)candidate.Metadata["PartType"] == partType);
-                Assert.Contains(part.ExportDefinitions, export => export.ContractName == contract.Key);
+                Assert.Contains(parts[partType].ExportDefinitions, export => export.ContractName == contract.Key);
             }
         }
-        foreach (var part in AllParts())
+        foreach (var part in parts.Values)
         {
             foreach (var export in part.ExportDefinitions)
             {
