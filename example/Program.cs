@@ -34,7 +34,8 @@ public static unsafe class CacheHost
 
         public override IDictionary<string, object> Metadata => metadata;
 
-        public override IEnumerable<ExportDefinition> ExportDefinitions => getExports(this);
+        public override IEnumerable<ExportDefinition> ExportDefinitions =>
+            getExports == null ? Enumerable.Empty<ExportDefinition>() : getExports(this);
 
         public override IEnumerable<ImportDefinition> ImportDefinitions =>
             getImports == null ? Enumerable.Empty<ImportDefinition>() : getImports(this);
