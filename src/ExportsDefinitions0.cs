@@ -22,18 +22,19 @@ internal static class ExportsDefinitions0
     /// </summary>
     internal static IEnumerable<ExportDefinition> cj(ComposablePartDefinition partDefinition)
     {
-        // Throughout this file b always receives one key/value pair, c two, d three and e four.
-        // The extra creation-policy pair is why this metadata goes through c, where the other
-        // service exports with only a type identity go through b. A pair added to or removed from
-        // any list here comes with a matching change of member, to keep that pattern.
+        // Throughout this file each helper's name gives the number of key/value pairs it receives.
+        // The extra creation-policy pair is why this metadata goes through
+        // CreateDictionaryOfTwoPairs, where the other service exports with only a type identity go
+        // through CreateDictionaryOfOnePair. A pair added to or removed from any list here comes
+        // with a matching change of helper, to keep that pattern.
         return new ExportDefinition[]
         {
-            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.d(new object[]
+            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.CreateDictionaryOfThreePairs(new object[]
             {
                 "ContractName",
                 "NationalInstruments.Hmi.Core.SystemReflection.IRenameHelper",
                 "Metadata",
-                StandardDictionaryGeneratorStub.c(new object[]
+                StandardDictionaryGeneratorStub.CreateDictionaryOfTwoPairs(new object[]
                 {
                     "ExportTypeIdentity",
                     "NationalInstruments.Hmi.Core.SystemReflection.IRenameHelper",
@@ -55,12 +56,12 @@ internal static class ExportsDefinitions0
     {
         return new ExportDefinition[]
         {
-            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.d(new object[]
+            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.CreateDictionaryOfThreePairs(new object[]
             {
                 "ContractName",
                 "NationalInstruments.Hmi.Core.SystemReflection.ISystemReflectorAggregator",
                 "Metadata",
-                StandardDictionaryGeneratorStub.b(new object[]
+                StandardDictionaryGeneratorStub.CreateDictionaryOfOnePair(new object[]
                 {
                     "ExportTypeIdentity",
                     "NationalInstruments.Hmi.Core.SystemReflection.ISystemReflectorAggregator"
@@ -81,12 +82,12 @@ internal static class ExportsDefinitions0
     {
         return new ExportDefinition[]
         {
-            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.d(new object[]
+            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.CreateDictionaryOfThreePairs(new object[]
             {
                 "ContractName",
                 "NationalInstruments.Hmi.Core.Services.IRunTimeServiceProviderAggregator",
                 "Metadata",
-                StandardDictionaryGeneratorStub.b(new object[]
+                StandardDictionaryGeneratorStub.CreateDictionaryOfOnePair(new object[]
                 {
                     "ExportTypeIdentity",
                     "NationalInstruments.Hmi.Core.Services.IRunTimeServiceProviderAggregator"
@@ -107,12 +108,12 @@ internal static class ExportsDefinitions0
     {
         return new ExportDefinition[]
         {
-            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.d(new object[]
+            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.CreateDictionaryOfThreePairs(new object[]
             {
                 "ContractName",
                 "NationalInstruments.Hmi.Core.Screen.ITransferPropertyService",
                 "Metadata",
-                StandardDictionaryGeneratorStub.b(new object[]
+                StandardDictionaryGeneratorStub.CreateDictionaryOfOnePair(new object[]
                 {
                     "ExportTypeIdentity",
                     "NationalInstruments.Hmi.Core.Screen.ITransferPropertyService"
@@ -131,12 +132,12 @@ internal static class ExportsDefinitions0
     {
         return new ExportDefinition[]
         {
-            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.d(new object[]
+            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.CreateDictionaryOfThreePairs(new object[]
             {
                 "ContractName",
                 "NationalInstruments.Hmi.Core.Screen.ITransferPropertyService",
                 "Metadata",
-                StandardDictionaryGeneratorStub.b(new object[]
+                StandardDictionaryGeneratorStub.CreateDictionaryOfOnePair(new object[]
                 {
                     "ExportTypeIdentity",
                     "NationalInstruments.Hmi.Core.Screen.ITransferPropertyService"
@@ -155,12 +156,12 @@ internal static class ExportsDefinitions0
     {
         return new ExportDefinition[]
         {
-            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.d(new object[]
+            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.CreateDictionaryOfThreePairs(new object[]
             {
                 "ContractName",
                 "NationalInstruments.Hmi.Core.Screen.ITransferPropertyService",
                 "Metadata",
-                StandardDictionaryGeneratorStub.b(new object[]
+                StandardDictionaryGeneratorStub.CreateDictionaryOfOnePair(new object[]
                 {
                     "ExportTypeIdentity",
                     "NationalInstruments.Hmi.Core.Screen.ITransferPropertyService"
@@ -178,12 +179,12 @@ internal static class ExportsDefinitions0
     {
         return new ExportDefinition[]
         {
-            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.d(new object[]
+            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.CreateDictionaryOfThreePairs(new object[]
             {
                 "ContractName",
                 "NationalInstruments.Hmi.Core.Screen.ITransferPropertyService",
                 "Metadata",
-                StandardDictionaryGeneratorStub.b(new object[]
+                StandardDictionaryGeneratorStub.CreateDictionaryOfOnePair(new object[]
                 {
                     "ExportTypeIdentity",
                     "NationalInstruments.Hmi.Core.Screen.ITransferPropertyService"
@@ -202,12 +203,12 @@ internal static class ExportsDefinitions0
     {
         return new ExportDefinition[]
         {
-            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.d(new object[]
+            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.CreateDictionaryOfThreePairs(new object[]
             {
                 "ContractName",
                 "NationalInstruments.Hmi.Core.Screen.IFilterContextMenuControls",
                 "Metadata",
-                StandardDictionaryGeneratorStub.b(new object[]
+                StandardDictionaryGeneratorStub.CreateDictionaryOfOnePair(new object[]
                 {
                     "ExportTypeIdentity",
                     "NationalInstruments.Hmi.Core.Screen.IFilterContextMenuControls"
@@ -236,12 +237,12 @@ internal static class ExportsDefinitions0
         // string.
         return new ExportDefinition[]
         {
-            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.e(new object[]
+            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.CreateDictionaryOfFourPairs(new object[]
             {
                 "ContractName",
                 "NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod",
                 "Metadata",
-                StandardDictionaryGeneratorStub.d(new object[]
+                StandardDictionaryGeneratorStub.CreateDictionaryOfThreePairs(new object[]
                 {
                     "XmlLocalName",
                     new string[]
@@ -273,12 +274,12 @@ internal static class ExportsDefinitions0
     {
         return new ExportDefinition[]
         {
-            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.d(new object[]
+            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.CreateDictionaryOfThreePairs(new object[]
             {
                 "ContractName",
                 "NationalInstruments.Hmi.Core.Screen.EditOperateHelper",
                 "Metadata",
-                StandardDictionaryGeneratorStub.b(new object[]
+                StandardDictionaryGeneratorStub.CreateDictionaryOfOnePair(new object[]
                 {
                     "ExportTypeIdentity",
                     "NationalInstruments.Hmi.Core.Screen.EditOperateHelper"
@@ -299,12 +300,12 @@ internal static class ExportsDefinitions0
     {
         return new ExportDefinition[]
         {
-            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.d(new object[]
+            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.CreateDictionaryOfThreePairs(new object[]
             {
                 "ContractName",
                 "NationalInstruments.SourceModel.BatchRuleFactory",
                 "Metadata",
-                StandardDictionaryGeneratorStub.c(new object[]
+                StandardDictionaryGeneratorStub.CreateDictionaryOfTwoPairs(new object[]
                 {
                     "SupportedDefinitionTypes",
                     "NationalInstruments.Hmi.Core.Screen.BaseScreenModel",
@@ -325,12 +326,12 @@ internal static class ExportsDefinitions0
     {
         return new ExportDefinition[]
         {
-            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.d(new object[]
+            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.CreateDictionaryOfThreePairs(new object[]
             {
                 "ContractName",
                 "NationalInstruments.SourceModel.BatchRuleFactory",
                 "Metadata",
-                StandardDictionaryGeneratorStub.c(new object[]
+                StandardDictionaryGeneratorStub.CreateDictionaryOfTwoPairs(new object[]
                 {
                     "SupportedDefinitionTypes",
                     "NationalInstruments.Hmi.Core.Screen.BaseScreenModel",
@@ -352,12 +353,12 @@ internal static class ExportsDefinitions0
     {
         return new ExportDefinition[]
         {
-            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.d(new object[]
+            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.CreateDictionaryOfThreePairs(new object[]
             {
                 "ContractName",
                 "NationalInstruments.PanelCommon.SourceModel.IPropertyBindingInfoService",
                 "Metadata",
-                StandardDictionaryGeneratorStub.b(new object[]
+                StandardDictionaryGeneratorStub.CreateDictionaryOfOnePair(new object[]
                 {
                     "ExportTypeIdentity",
                     "NationalInstruments.PanelCommon.SourceModel.IPropertyBindingInfoService"
@@ -379,12 +380,12 @@ internal static class ExportsDefinitions0
     {
         return new ExportDefinition[]
         {
-            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.e(new object[]
+            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.CreateDictionaryOfFourPairs(new object[]
             {
                 "ContractName",
                 "NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod",
                 "Metadata",
-                StandardDictionaryGeneratorStub.d(new object[]
+                StandardDictionaryGeneratorStub.CreateDictionaryOfThreePairs(new object[]
                 {
                     "XmlLocalName",
                     new string[]
@@ -420,16 +421,16 @@ internal static class ExportsDefinitions0
     {
         // The two entries describe different members of the same part under different contracts:
         // one binds the property-symbol contract, the other the XML factory. The first goes
-        // through d with three pairs. The second goes through e because it adds the
-        // MemberTypes.Method pair.
+        // through CreateDictionaryOfThreePairs. The second goes through CreateDictionaryOfFourPairs
+        // because it adds the MemberTypes.Method pair.
         return new ExportDefinition[]
         {
-            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.d(new object[]
+            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.CreateDictionaryOfThreePairs(new object[]
             {
                 "ContractName",
                 "NationalInstruments.DynamicProperties.ExposeExportedPropertySymbolsAttribute",
                 "Metadata",
-                StandardDictionaryGeneratorStub.d(new object[]
+                StandardDictionaryGeneratorStub.CreateDictionaryOfThreePairs(new object[]
                 {
                     "BindingKeyword",
                     new string[]
@@ -447,12 +448,12 @@ internal static class ExportsDefinitions0
                 "Accessors",
                 33554635
             })),
-            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.e(new object[]
+            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.CreateDictionaryOfFourPairs(new object[]
             {
                 "ContractName",
                 "NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod",
                 "Metadata",
-                StandardDictionaryGeneratorStub.d(new object[]
+                StandardDictionaryGeneratorStub.CreateDictionaryOfThreePairs(new object[]
                 {
                     "XmlLocalName",
                     new string[]
@@ -482,12 +483,12 @@ internal static class ExportsDefinitions0
     {
         return new ExportDefinition[]
         {
-            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.d(new object[]
+            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.CreateDictionaryOfThreePairs(new object[]
             {
                 "ContractName",
                 "NationalInstruments.SourceModel.BatchRuleFactory",
                 "Metadata",
-                StandardDictionaryGeneratorStub.c(new object[]
+                StandardDictionaryGeneratorStub.CreateDictionaryOfTwoPairs(new object[]
                 {
                     "SupportedDefinitionTypes",
                     "NationalInstruments.Hmi.Core.Screen.BaseScreenModel",
@@ -507,12 +508,12 @@ internal static class ExportsDefinitions0
     {
         return new ExportDefinition[]
         {
-            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.d(new object[]
+            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.CreateDictionaryOfThreePairs(new object[]
             {
                 "ContractName",
                 "NationalInstruments.SourceModel.BatchRuleFactory",
                 "Metadata",
-                StandardDictionaryGeneratorStub.c(new object[]
+                StandardDictionaryGeneratorStub.CreateDictionaryOfTwoPairs(new object[]
                 {
                     "SupportedDefinitionTypes",
                     "NationalInstruments.Hmi.Core.Screen.BaseScreenModel",
@@ -533,12 +534,12 @@ internal static class ExportsDefinitions0
     {
         return new ExportDefinition[]
         {
-            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.e(new object[]
+            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.CreateDictionaryOfFourPairs(new object[]
             {
                 "ContractName",
                 "NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod",
                 "Metadata",
-                StandardDictionaryGeneratorStub.d(new object[]
+                StandardDictionaryGeneratorStub.CreateDictionaryOfThreePairs(new object[]
                 {
                     "XmlLocalName",
                     new string[]
@@ -572,12 +573,12 @@ internal static class ExportsDefinitions0
         // implementation generic. The string and the type identity therefore name the same type.
         return new ExportDefinition[]
         {
-            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.d(new object[]
+            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.CreateDictionaryOfThreePairs(new object[]
             {
                 "ContractName",
                 "NationalInstruments.DynamicProperties.ExposeExportedPropertySymbolsAttribute",
                 "Metadata",
-                StandardDictionaryGeneratorStub.d(new object[]
+                StandardDictionaryGeneratorStub.CreateDictionaryOfThreePairs(new object[]
                 {
                     "BindingKeyword",
                     new string[]
@@ -595,12 +596,12 @@ internal static class ExportsDefinitions0
                 "Accessors",
                 33554649
             })),
-            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.e(new object[]
+            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.CreateDictionaryOfFourPairs(new object[]
             {
                 "ContractName",
                 "NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod",
                 "Metadata",
-                StandardDictionaryGeneratorStub.d(new object[]
+                StandardDictionaryGeneratorStub.CreateDictionaryOfThreePairs(new object[]
                 {
                     "XmlLocalName",
                     new string[]
@@ -632,12 +633,12 @@ internal static class ExportsDefinitions0
     {
         return new ExportDefinition[]
         {
-            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.d(new object[]
+            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.CreateDictionaryOfThreePairs(new object[]
             {
                 "ContractName",
                 "NationalInstruments.SourceModel.IGroupedControl",
                 "Metadata",
-                StandardDictionaryGeneratorStub.c(new object[]
+                StandardDictionaryGeneratorStub.CreateDictionaryOfTwoPairs(new object[]
                 {
                     "ModelType",
                     "NationalInstruments.Hmi.Core.Controls.Models.CompositeGraphToolsModelBase",
@@ -659,12 +660,12 @@ internal static class ExportsDefinitions0
     {
         return new ExportDefinition[]
         {
-            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.d(new object[]
+            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.CreateDictionaryOfThreePairs(new object[]
             {
                 "ContractName",
                 "NationalInstruments.DynamicProperties.ExposeExportedPropertySymbolsAttribute",
                 "Metadata",
-                StandardDictionaryGeneratorStub.d(new object[]
+                StandardDictionaryGeneratorStub.CreateDictionaryOfThreePairs(new object[]
                 {
                     "BindingKeyword",
                     new string[]
@@ -682,12 +683,12 @@ internal static class ExportsDefinitions0
                 "Accessors",
                 33554656
             })),
-            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.e(new object[]
+            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.CreateDictionaryOfFourPairs(new object[]
             {
                 "ContractName",
                 "NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod",
                 "Metadata",
-                StandardDictionaryGeneratorStub.d(new object[]
+                StandardDictionaryGeneratorStub.CreateDictionaryOfThreePairs(new object[]
                 {
                     "XmlLocalName",
                     new string[]
@@ -718,12 +719,12 @@ internal static class ExportsDefinitions0
     {
         return new ExportDefinition[]
         {
-            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.e(new object[]
+            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.CreateDictionaryOfFourPairs(new object[]
             {
                 "ContractName",
                 "NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod",
                 "Metadata",
-                StandardDictionaryGeneratorStub.d(new object[]
+                StandardDictionaryGeneratorStub.CreateDictionaryOfThreePairs(new object[]
                 {
                     "XmlLocalName",
                     new string[]
@@ -753,12 +754,12 @@ internal static class ExportsDefinitions0
     {
         return new ExportDefinition[]
         {
-            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.d(new object[]
+            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.CreateDictionaryOfThreePairs(new object[]
             {
                 "ContractName",
                 "NationalInstruments.SourceModel.BatchRuleFactory",
                 "Metadata",
-                StandardDictionaryGeneratorStub.c(new object[]
+                StandardDictionaryGeneratorStub.CreateDictionaryOfTwoPairs(new object[]
                 {
                     "SupportedDefinitionTypes",
                     "NationalInstruments.Hmi.Core.Screen.BaseScreenModel",
@@ -781,12 +782,12 @@ internal static class ExportsDefinitions0
         // ComposableControlModelImplementation`1, the same wrapper eo uses for the string control.
         return new ExportDefinition[]
         {
-            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.d(new object[]
+            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.CreateDictionaryOfThreePairs(new object[]
             {
                 "ContractName",
                 "NationalInstruments.DynamicProperties.ExposeExportedPropertySymbolsAttribute",
                 "Metadata",
-                StandardDictionaryGeneratorStub.d(new object[]
+                StandardDictionaryGeneratorStub.CreateDictionaryOfThreePairs(new object[]
                 {
                     "BindingKeyword",
                     new string[]
@@ -804,12 +805,12 @@ internal static class ExportsDefinitions0
                 "Accessors",
                 33554661
             })),
-            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.e(new object[]
+            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.CreateDictionaryOfFourPairs(new object[]
             {
                 "ContractName",
                 "NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod",
                 "Metadata",
-                StandardDictionaryGeneratorStub.d(new object[]
+                StandardDictionaryGeneratorStub.CreateDictionaryOfThreePairs(new object[]
                 {
                     "XmlLocalName",
                     new string[]
@@ -839,12 +840,12 @@ internal static class ExportsDefinitions0
     {
         return new ExportDefinition[]
         {
-            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.e(new object[]
+            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.CreateDictionaryOfFourPairs(new object[]
             {
                 "ContractName",
                 "NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod",
                 "Metadata",
-                StandardDictionaryGeneratorStub.d(new object[]
+                StandardDictionaryGeneratorStub.CreateDictionaryOfThreePairs(new object[]
                 {
                     "XmlLocalName",
                     new string[]
@@ -875,12 +876,12 @@ internal static class ExportsDefinitions0
     {
         return new ExportDefinition[]
         {
-            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.e(new object[]
+            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.CreateDictionaryOfFourPairs(new object[]
             {
                 "ContractName",
                 "NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod",
                 "Metadata",
-                StandardDictionaryGeneratorStub.d(new object[]
+                StandardDictionaryGeneratorStub.CreateDictionaryOfThreePairs(new object[]
                 {
                     "XmlLocalName",
                     new string[]
@@ -914,12 +915,12 @@ internal static class ExportsDefinitions0
         // instead.
         return new ExportDefinition[]
         {
-            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.d(new object[]
+            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.CreateDictionaryOfThreePairs(new object[]
             {
                 "ContractName",
                 "NationalInstruments.DynamicProperties.ExposeExportedPropertySymbolsAttribute",
                 "Metadata",
-                StandardDictionaryGeneratorStub.d(new object[]
+                StandardDictionaryGeneratorStub.CreateDictionaryOfThreePairs(new object[]
                 {
                     "BindingKeyword",
                     new string[]
@@ -937,12 +938,12 @@ internal static class ExportsDefinitions0
                 "Accessors",
                 33554665
             })),
-            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.e(new object[]
+            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.CreateDictionaryOfFourPairs(new object[]
             {
                 "ContractName",
                 "NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod",
                 "Metadata",
-                StandardDictionaryGeneratorStub.d(new object[]
+                StandardDictionaryGeneratorStub.CreateDictionaryOfThreePairs(new object[]
                 {
                     "XmlLocalName",
                     new string[]
@@ -973,12 +974,12 @@ internal static class ExportsDefinitions0
     {
         return new ExportDefinition[]
         {
-            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.e(new object[]
+            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.CreateDictionaryOfFourPairs(new object[]
             {
                 "ContractName",
                 "NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod",
                 "Metadata",
-                StandardDictionaryGeneratorStub.d(new object[]
+                StandardDictionaryGeneratorStub.CreateDictionaryOfThreePairs(new object[]
                 {
                     "XmlLocalName",
                     new string[]
@@ -1009,12 +1010,12 @@ internal static class ExportsDefinitions0
     {
         return new ExportDefinition[]
         {
-            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.e(new object[]
+            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.CreateDictionaryOfFourPairs(new object[]
             {
                 "ContractName",
                 "NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod",
                 "Metadata",
-                StandardDictionaryGeneratorStub.d(new object[]
+                StandardDictionaryGeneratorStub.CreateDictionaryOfThreePairs(new object[]
                 {
                     "XmlLocalName",
                     new string[]
@@ -1040,18 +1041,18 @@ internal static class ExportsDefinitions0
     /// <summary>
     /// Exports IAssemblyResources. AssemblyName is the same assembly named in every
     /// AssemblyQualifiedTypeName in this file. ProvidedResourcesPrefix is stored as given. The
-    /// three pairs are why this metadata goes through d.
+    /// three pairs are why this metadata goes through CreateDictionaryOfThreePairs.
     /// </summary>
     internal static IEnumerable<ExportDefinition> dm(ComposablePartDefinition partDefinition)
     {
         return new ExportDefinition[]
         {
-            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.d(new object[]
+            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.CreateDictionaryOfThreePairs(new object[]
             {
                 "ContractName",
                 "NationalInstruments.Core.IAssemblyResources",
                 "Metadata",
-                StandardDictionaryGeneratorStub.d(new object[]
+                StandardDictionaryGeneratorStub.CreateDictionaryOfThreePairs(new object[]
                 {
                     "AssemblyName",
                     "NationalInstruments.Hmi.Core",
@@ -1074,12 +1075,12 @@ internal static class ExportsDefinitions0
     {
         return new ExportDefinition[]
         {
-            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.e(new object[]
+            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.CreateDictionaryOfFourPairs(new object[]
             {
                 "ContractName",
                 "NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod",
                 "Metadata",
-                StandardDictionaryGeneratorStub.d(new object[]
+                StandardDictionaryGeneratorStub.CreateDictionaryOfThreePairs(new object[]
                 {
                     "XmlLocalName",
                     new string[]
@@ -1109,12 +1110,12 @@ internal static class ExportsDefinitions0
     {
         return new ExportDefinition[]
         {
-            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.e(new object[]
+            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.CreateDictionaryOfFourPairs(new object[]
             {
                 "ContractName",
                 "NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod",
                 "Metadata",
-                StandardDictionaryGeneratorStub.d(new object[]
+                StandardDictionaryGeneratorStub.CreateDictionaryOfThreePairs(new object[]
                 {
                     "XmlLocalName",
                     new string[]
@@ -1145,12 +1146,12 @@ internal static class ExportsDefinitions0
     {
         return new ExportDefinition[]
         {
-            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.e(new object[]
+            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.CreateDictionaryOfFourPairs(new object[]
             {
                 "ContractName",
                 "NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod",
                 "Metadata",
-                StandardDictionaryGeneratorStub.d(new object[]
+                StandardDictionaryGeneratorStub.CreateDictionaryOfThreePairs(new object[]
                 {
                     "XmlLocalName",
                     new string[]
@@ -1180,12 +1181,12 @@ internal static class ExportsDefinitions0
     {
         return new ExportDefinition[]
         {
-            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.e(new object[]
+            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.CreateDictionaryOfFourPairs(new object[]
             {
                 "ContractName",
                 "NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod",
                 "Metadata",
-                StandardDictionaryGeneratorStub.d(new object[]
+                StandardDictionaryGeneratorStub.CreateDictionaryOfThreePairs(new object[]
                 {
                     "XmlLocalName",
                     new string[]
@@ -1216,12 +1217,12 @@ internal static class ExportsDefinitions0
     {
         return new ExportDefinition[]
         {
-            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.e(new object[]
+            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.CreateDictionaryOfFourPairs(new object[]
             {
                 "ContractName",
                 "NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod",
                 "Metadata",
-                StandardDictionaryGeneratorStub.d(new object[]
+                StandardDictionaryGeneratorStub.CreateDictionaryOfThreePairs(new object[]
                 {
                     "XmlLocalName",
                     new string[]
@@ -1251,12 +1252,12 @@ internal static class ExportsDefinitions0
     {
         return new ExportDefinition[]
         {
-            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.d(new object[]
+            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.CreateDictionaryOfThreePairs(new object[]
             {
                 "ContractName",
                 "NationalInstruments.SourceModel.BatchRuleFactory",
                 "Metadata",
-                StandardDictionaryGeneratorStub.c(new object[]
+                StandardDictionaryGeneratorStub.CreateDictionaryOfTwoPairs(new object[]
                 {
                     "SupportedDefinitionTypes",
                     "NationalInstruments.Hmi.Core.Screen.BaseScreenModel",
@@ -1279,12 +1280,12 @@ internal static class ExportsDefinitions0
         // only place in this file where that wrapper appears.
         return new ExportDefinition[]
         {
-            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.d(new object[]
+            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.CreateDictionaryOfThreePairs(new object[]
             {
                 "ContractName",
                 "NationalInstruments.DynamicProperties.ExposeExportedPropertySymbolsAttribute",
                 "Metadata",
-                StandardDictionaryGeneratorStub.d(new object[]
+                StandardDictionaryGeneratorStub.CreateDictionaryOfThreePairs(new object[]
                 {
                     "BindingKeyword",
                     new string[]
@@ -1302,12 +1303,12 @@ internal static class ExportsDefinitions0
                 "Accessors",
                 33554693
             })),
-            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.e(new object[]
+            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.CreateDictionaryOfFourPairs(new object[]
             {
                 "ContractName",
                 "NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod",
                 "Metadata",
-                StandardDictionaryGeneratorStub.d(new object[]
+                StandardDictionaryGeneratorStub.CreateDictionaryOfThreePairs(new object[]
                 {
                     "XmlLocalName",
                     new string[]
@@ -1340,12 +1341,12 @@ internal static class ExportsDefinitions0
         // and the check box in dy.
         return new ExportDefinition[]
         {
-            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.d(new object[]
+            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.CreateDictionaryOfThreePairs(new object[]
             {
                 "ContractName",
                 "NationalInstruments.DynamicProperties.ExposeExportedPropertySymbolsAttribute",
                 "Metadata",
-                StandardDictionaryGeneratorStub.d(new object[]
+                StandardDictionaryGeneratorStub.CreateDictionaryOfThreePairs(new object[]
                 {
                     "BindingKeyword",
                     new string[]
@@ -1363,12 +1364,12 @@ internal static class ExportsDefinitions0
                 "Accessors",
                 33554699
             })),
-            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.e(new object[]
+            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.CreateDictionaryOfFourPairs(new object[]
             {
                 "ContractName",
                 "NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod",
                 "Metadata",
-                StandardDictionaryGeneratorStub.d(new object[]
+                StandardDictionaryGeneratorStub.CreateDictionaryOfThreePairs(new object[]
                 {
                     "XmlLocalName",
                     new string[]
@@ -1401,12 +1402,12 @@ internal static class ExportsDefinitions0
         // button in dj, and not in the plain Boolean wrapper used by dv.
         return new ExportDefinition[]
         {
-            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.d(new object[]
+            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.CreateDictionaryOfThreePairs(new object[]
             {
                 "ContractName",
                 "NationalInstruments.DynamicProperties.ExposeExportedPropertySymbolsAttribute",
                 "Metadata",
-                StandardDictionaryGeneratorStub.d(new object[]
+                StandardDictionaryGeneratorStub.CreateDictionaryOfThreePairs(new object[]
                 {
                     "BindingKeyword",
                     new string[]
@@ -1424,12 +1425,12 @@ internal static class ExportsDefinitions0
                 "Accessors",
                 33554700
             })),
-            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.e(new object[]
+            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.CreateDictionaryOfFourPairs(new object[]
             {
                 "ContractName",
                 "NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod",
                 "Metadata",
-                StandardDictionaryGeneratorStub.d(new object[]
+                StandardDictionaryGeneratorStub.CreateDictionaryOfThreePairs(new object[]
                 {
                     "XmlLocalName",
                     new string[]
@@ -1460,12 +1461,12 @@ internal static class ExportsDefinitions0
     {
         return new ExportDefinition[]
         {
-            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.d(new object[]
+            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.CreateDictionaryOfThreePairs(new object[]
             {
                 "ContractName",
                 "NationalInstruments.DynamicProperties.ExposeExportedPropertySymbolsAttribute",
                 "Metadata",
-                StandardDictionaryGeneratorStub.d(new object[]
+                StandardDictionaryGeneratorStub.CreateDictionaryOfThreePairs(new object[]
                 {
                     "BindingKeyword",
                     new string[]
@@ -1483,12 +1484,12 @@ internal static class ExportsDefinitions0
                 "Accessors",
                 33554701
             })),
-            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.e(new object[]
+            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.CreateDictionaryOfFourPairs(new object[]
             {
                 "ContractName",
                 "NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod",
                 "Metadata",
-                StandardDictionaryGeneratorStub.d(new object[]
+                StandardDictionaryGeneratorStub.CreateDictionaryOfThreePairs(new object[]
                 {
                     "XmlLocalName",
                     new string[]
@@ -1519,12 +1520,12 @@ internal static class ExportsDefinitions0
     {
         return new ExportDefinition[]
         {
-            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.d(new object[]
+            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.CreateDictionaryOfThreePairs(new object[]
             {
                 "ContractName",
                 "NationalInstruments.DynamicProperties.ExposeExportedPropertySymbolsAttribute",
                 "Metadata",
-                StandardDictionaryGeneratorStub.d(new object[]
+                StandardDictionaryGeneratorStub.CreateDictionaryOfThreePairs(new object[]
                 {
                     "BindingKeyword",
                     new string[]
@@ -1542,12 +1543,12 @@ internal static class ExportsDefinitions0
                 "Accessors",
                 33554702
             })),
-            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.e(new object[]
+            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.CreateDictionaryOfFourPairs(new object[]
             {
                 "ContractName",
                 "NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod",
                 "Metadata",
-                StandardDictionaryGeneratorStub.d(new object[]
+                StandardDictionaryGeneratorStub.CreateDictionaryOfThreePairs(new object[]
                 {
                     "XmlLocalName",
                     new string[]
@@ -1580,12 +1581,12 @@ internal static class ExportsDefinitions0
         // timestamp text box, speedometer and tachometer below.
         return new ExportDefinition[]
         {
-            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.d(new object[]
+            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.CreateDictionaryOfThreePairs(new object[]
             {
                 "ContractName",
                 "NationalInstruments.DynamicProperties.ExposeExportedPropertySymbolsAttribute",
                 "Metadata",
-                StandardDictionaryGeneratorStub.d(new object[]
+                StandardDictionaryGeneratorStub.CreateDictionaryOfThreePairs(new object[]
                 {
                     "BindingKeyword",
                     new string[]
@@ -1603,12 +1604,12 @@ internal static class ExportsDefinitions0
                 "Accessors",
                 33554706
             })),
-            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.e(new object[]
+            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.CreateDictionaryOfFourPairs(new object[]
             {
                 "ContractName",
                 "NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod",
                 "Metadata",
-                StandardDictionaryGeneratorStub.d(new object[]
+                StandardDictionaryGeneratorStub.CreateDictionaryOfThreePairs(new object[]
                 {
                     "XmlLocalName",
                     new string[]
@@ -1638,12 +1639,12 @@ internal static class ExportsDefinitions0
     {
         return new ExportDefinition[]
         {
-            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.d(new object[]
+            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.CreateDictionaryOfThreePairs(new object[]
             {
                 "ContractName",
                 "NationalInstruments.DynamicProperties.ExposeExportedPropertySymbolsAttribute",
                 "Metadata",
-                StandardDictionaryGeneratorStub.d(new object[]
+                StandardDictionaryGeneratorStub.CreateDictionaryOfThreePairs(new object[]
                 {
                     "BindingKeyword",
                     new string[]
@@ -1661,12 +1662,12 @@ internal static class ExportsDefinitions0
                 "Accessors",
                 33554707
             })),
-            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.e(new object[]
+            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.CreateDictionaryOfFourPairs(new object[]
             {
                 "ContractName",
                 "NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod",
                 "Metadata",
-                StandardDictionaryGeneratorStub.d(new object[]
+                StandardDictionaryGeneratorStub.CreateDictionaryOfThreePairs(new object[]
                 {
                     "XmlLocalName",
                     new string[]
@@ -1699,12 +1700,12 @@ internal static class ExportsDefinitions0
         // the radial one in eh.
         return new ExportDefinition[]
         {
-            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.d(new object[]
+            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.CreateDictionaryOfThreePairs(new object[]
             {
                 "ContractName",
                 "NationalInstruments.DynamicProperties.ExposeExportedPropertySymbolsAttribute",
                 "Metadata",
-                StandardDictionaryGeneratorStub.d(new object[]
+                StandardDictionaryGeneratorStub.CreateDictionaryOfThreePairs(new object[]
                 {
                     "BindingKeyword",
                     new string[]
@@ -1722,12 +1723,12 @@ internal static class ExportsDefinitions0
                 "Accessors",
                 33554708
             })),
-            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.e(new object[]
+            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.CreateDictionaryOfFourPairs(new object[]
             {
                 "ContractName",
                 "NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod",
                 "Metadata",
-                StandardDictionaryGeneratorStub.d(new object[]
+                StandardDictionaryGeneratorStub.CreateDictionaryOfThreePairs(new object[]
                 {
                     "XmlLocalName",
                     new string[]
@@ -1757,12 +1758,12 @@ internal static class ExportsDefinitions0
     {
         return new ExportDefinition[]
         {
-            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.d(new object[]
+            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.CreateDictionaryOfThreePairs(new object[]
             {
                 "ContractName",
                 "NationalInstruments.DynamicProperties.ExposeExportedPropertySymbolsAttribute",
                 "Metadata",
-                StandardDictionaryGeneratorStub.d(new object[]
+                StandardDictionaryGeneratorStub.CreateDictionaryOfThreePairs(new object[]
                 {
                     "BindingKeyword",
                     new string[]
@@ -1780,12 +1781,12 @@ internal static class ExportsDefinitions0
                 "Accessors",
                 33554709
             })),
-            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.e(new object[]
+            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.CreateDictionaryOfFourPairs(new object[]
             {
                 "ContractName",
                 "NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod",
                 "Metadata",
-                StandardDictionaryGeneratorStub.d(new object[]
+                StandardDictionaryGeneratorStub.CreateDictionaryOfThreePairs(new object[]
                 {
                     "XmlLocalName",
                     new string[]
@@ -1815,12 +1816,12 @@ internal static class ExportsDefinitions0
     {
         return new ExportDefinition[]
         {
-            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.d(new object[]
+            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.CreateDictionaryOfThreePairs(new object[]
             {
                 "ContractName",
                 "NationalInstruments.DynamicProperties.ExposeExportedPropertySymbolsAttribute",
                 "Metadata",
-                StandardDictionaryGeneratorStub.d(new object[]
+                StandardDictionaryGeneratorStub.CreateDictionaryOfThreePairs(new object[]
                 {
                     "BindingKeyword",
                     new string[]
@@ -1838,12 +1839,12 @@ internal static class ExportsDefinitions0
                 "Accessors",
                 33554710
             })),
-            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.e(new object[]
+            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.CreateDictionaryOfFourPairs(new object[]
             {
                 "ContractName",
                 "NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod",
                 "Metadata",
-                StandardDictionaryGeneratorStub.d(new object[]
+                StandardDictionaryGeneratorStub.CreateDictionaryOfThreePairs(new object[]
                 {
                     "XmlLocalName",
                     new string[]
@@ -1874,12 +1875,12 @@ internal static class ExportsDefinitions0
     {
         return new ExportDefinition[]
         {
-            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.d(new object[]
+            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.CreateDictionaryOfThreePairs(new object[]
             {
                 "ContractName",
                 "NationalInstruments.DynamicProperties.ExposeExportedPropertySymbolsAttribute",
                 "Metadata",
-                StandardDictionaryGeneratorStub.d(new object[]
+                StandardDictionaryGeneratorStub.CreateDictionaryOfThreePairs(new object[]
                 {
                     "BindingKeyword",
                     new string[]
@@ -1897,12 +1898,12 @@ internal static class ExportsDefinitions0
                 "Accessors",
                 33554711
             })),
-            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.e(new object[]
+            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.CreateDictionaryOfFourPairs(new object[]
             {
                 "ContractName",
                 "NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod",
                 "Metadata",
-                StandardDictionaryGeneratorStub.d(new object[]
+                StandardDictionaryGeneratorStub.CreateDictionaryOfThreePairs(new object[]
                 {
                     "XmlLocalName",
                     new string[]
@@ -1932,12 +1933,12 @@ internal static class ExportsDefinitions0
     {
         return new ExportDefinition[]
         {
-            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.d(new object[]
+            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.CreateDictionaryOfThreePairs(new object[]
             {
                 "ContractName",
                 "NationalInstruments.DynamicProperties.ExposeExportedPropertySymbolsAttribute",
                 "Metadata",
-                StandardDictionaryGeneratorStub.d(new object[]
+                StandardDictionaryGeneratorStub.CreateDictionaryOfThreePairs(new object[]
                 {
                     "BindingKeyword",
                     new string[]
@@ -1955,12 +1956,12 @@ internal static class ExportsDefinitions0
                 "Accessors",
                 33554712
             })),
-            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.e(new object[]
+            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.CreateDictionaryOfFourPairs(new object[]
             {
                 "ContractName",
                 "NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod",
                 "Metadata",
-                StandardDictionaryGeneratorStub.d(new object[]
+                StandardDictionaryGeneratorStub.CreateDictionaryOfThreePairs(new object[]
                 {
                     "XmlLocalName",
                     new string[]
@@ -1993,12 +1994,12 @@ internal static class ExportsDefinitions0
         // one as the array viewer in cx, and not the numeric one.
         return new ExportDefinition[]
         {
-            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.d(new object[]
+            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.CreateDictionaryOfThreePairs(new object[]
             {
                 "ContractName",
                 "NationalInstruments.DynamicProperties.ExposeExportedPropertySymbolsAttribute",
                 "Metadata",
-                StandardDictionaryGeneratorStub.d(new object[]
+                StandardDictionaryGeneratorStub.CreateDictionaryOfThreePairs(new object[]
                 {
                     "BindingKeyword",
                     new string[]
@@ -2016,12 +2017,12 @@ internal static class ExportsDefinitions0
                 "Accessors",
                 33554713
             })),
-            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.e(new object[]
+            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.CreateDictionaryOfFourPairs(new object[]
             {
                 "ContractName",
                 "NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod",
                 "Metadata",
-                StandardDictionaryGeneratorStub.d(new object[]
+                StandardDictionaryGeneratorStub.CreateDictionaryOfThreePairs(new object[]
                 {
                     "XmlLocalName",
                     new string[]
@@ -2052,12 +2053,12 @@ internal static class ExportsDefinitions0
     {
         return new ExportDefinition[]
         {
-            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.d(new object[]
+            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.CreateDictionaryOfThreePairs(new object[]
             {
                 "ContractName",
                 "NationalInstruments.DynamicProperties.ExposeExportedPropertySymbolsAttribute",
                 "Metadata",
-                StandardDictionaryGeneratorStub.d(new object[]
+                StandardDictionaryGeneratorStub.CreateDictionaryOfThreePairs(new object[]
                 {
                     "BindingKeyword",
                     new string[]
@@ -2075,12 +2076,12 @@ internal static class ExportsDefinitions0
                 "Accessors",
                 33554714
             })),
-            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.e(new object[]
+            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.CreateDictionaryOfFourPairs(new object[]
             {
                 "ContractName",
                 "NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod",
                 "Metadata",
-                StandardDictionaryGeneratorStub.d(new object[]
+                StandardDictionaryGeneratorStub.CreateDictionaryOfThreePairs(new object[]
                 {
                     "XmlLocalName",
                     new string[]
@@ -2110,12 +2111,12 @@ internal static class ExportsDefinitions0
     {
         return new ExportDefinition[]
         {
-            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.d(new object[]
+            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.CreateDictionaryOfThreePairs(new object[]
             {
                 "ContractName",
                 "NationalInstruments.DynamicProperties.ExposeExportedPropertySymbolsAttribute",
                 "Metadata",
-                StandardDictionaryGeneratorStub.d(new object[]
+                StandardDictionaryGeneratorStub.CreateDictionaryOfThreePairs(new object[]
                 {
                     "BindingKeyword",
                     new string[]
@@ -2133,12 +2134,12 @@ internal static class ExportsDefinitions0
                 "Accessors",
                 33554715
             })),
-            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.e(new object[]
+            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.CreateDictionaryOfFourPairs(new object[]
             {
                 "ContractName",
                 "NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod",
                 "Metadata",
-                StandardDictionaryGeneratorStub.d(new object[]
+                StandardDictionaryGeneratorStub.CreateDictionaryOfThreePairs(new object[]
                 {
                     "XmlLocalName",
                     new string[]
@@ -2168,12 +2169,12 @@ internal static class ExportsDefinitions0
     {
         return new ExportDefinition[]
         {
-            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.d(new object[]
+            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.CreateDictionaryOfThreePairs(new object[]
             {
                 "ContractName",
                 "NationalInstruments.DynamicProperties.ExposeExportedPropertySymbolsAttribute",
                 "Metadata",
-                StandardDictionaryGeneratorStub.d(new object[]
+                StandardDictionaryGeneratorStub.CreateDictionaryOfThreePairs(new object[]
                 {
                     "BindingKeyword",
                     new string[]
@@ -2191,12 +2192,12 @@ internal static class ExportsDefinitions0
                 "Accessors",
                 33554716
             })),
-            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.e(new object[]
+            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.CreateDictionaryOfFourPairs(new object[]
             {
                 "ContractName",
                 "NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod",
                 "Metadata",
-                StandardDictionaryGeneratorStub.d(new object[]
+                StandardDictionaryGeneratorStub.CreateDictionaryOfThreePairs(new object[]
                 {
                     "XmlLocalName",
                     new string[]
@@ -2228,12 +2229,12 @@ internal static class ExportsDefinitions0
     {
         return new ExportDefinition[]
         {
-            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.d(new object[]
+            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.CreateDictionaryOfThreePairs(new object[]
             {
                 "ContractName",
                 "NationalInstruments.DynamicProperties.ExposeExportedPropertySymbolsAttribute",
                 "Metadata",
-                StandardDictionaryGeneratorStub.d(new object[]
+                StandardDictionaryGeneratorStub.CreateDictionaryOfThreePairs(new object[]
                 {
                     "BindingKeyword",
                     new string[]
@@ -2251,12 +2252,12 @@ internal static class ExportsDefinitions0
                 "Accessors",
                 33554717
             })),
-            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.e(new object[]
+            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.CreateDictionaryOfFourPairs(new object[]
             {
                 "ContractName",
                 "NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod",
                 "Metadata",
-                StandardDictionaryGeneratorStub.d(new object[]
+                StandardDictionaryGeneratorStub.CreateDictionaryOfThreePairs(new object[]
                 {
                     "XmlLocalName",
                     new string[]
@@ -2286,12 +2287,12 @@ internal static class ExportsDefinitions0
     {
         return new ExportDefinition[]
         {
-            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.d(new object[]
+            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.CreateDictionaryOfThreePairs(new object[]
             {
                 "ContractName",
                 "NationalInstruments.DynamicProperties.ExposeExportedPropertySymbolsAttribute",
                 "Metadata",
-                StandardDictionaryGeneratorStub.d(new object[]
+                StandardDictionaryGeneratorStub.CreateDictionaryOfThreePairs(new object[]
                 {
                     "BindingKeyword",
                     new string[]
@@ -2309,12 +2310,12 @@ internal static class ExportsDefinitions0
                 "Accessors",
                 33554718
             })),
-            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.e(new object[]
+            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.CreateDictionaryOfFourPairs(new object[]
             {
                 "ContractName",
                 "NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod",
                 "Metadata",
-                StandardDictionaryGeneratorStub.d(new object[]
+                StandardDictionaryGeneratorStub.CreateDictionaryOfThreePairs(new object[]
                 {
                     "XmlLocalName",
                     new string[]
@@ -2344,12 +2345,12 @@ internal static class ExportsDefinitions0
     {
         return new ExportDefinition[]
         {
-            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.d(new object[]
+            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.CreateDictionaryOfThreePairs(new object[]
             {
                 "ContractName",
                 "NationalInstruments.DynamicProperties.ExposeExportedPropertySymbolsAttribute",
                 "Metadata",
-                StandardDictionaryGeneratorStub.d(new object[]
+                StandardDictionaryGeneratorStub.CreateDictionaryOfThreePairs(new object[]
                 {
                     "BindingKeyword",
                     new string[]
@@ -2367,12 +2368,12 @@ internal static class ExportsDefinitions0
                 "Accessors",
                 33554719
             })),
-            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.e(new object[]
+            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.CreateDictionaryOfFourPairs(new object[]
             {
                 "ContractName",
                 "NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod",
                 "Metadata",
-                StandardDictionaryGeneratorStub.d(new object[]
+                StandardDictionaryGeneratorStub.CreateDictionaryOfThreePairs(new object[]
                 {
                     "XmlLocalName",
                     new string[]
@@ -2403,12 +2404,12 @@ internal static class ExportsDefinitions0
     {
         return new ExportDefinition[]
         {
-            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.e(new object[]
+            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.CreateDictionaryOfFourPairs(new object[]
             {
                 "ContractName",
                 "NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod",
                 "Metadata",
-                StandardDictionaryGeneratorStub.d(new object[]
+                StandardDictionaryGeneratorStub.CreateDictionaryOfThreePairs(new object[]
                 {
                     "XmlLocalName",
                     new string[]
@@ -2440,12 +2441,12 @@ internal static class ExportsDefinitions0
     {
         return new ExportDefinition[]
         {
-            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.d(new object[]
+            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.CreateDictionaryOfThreePairs(new object[]
             {
                 "ContractName",
                 "NationalInstruments.DynamicProperties.ExposeExportedPropertySymbolsAttribute",
                 "Metadata",
-                StandardDictionaryGeneratorStub.d(new object[]
+                StandardDictionaryGeneratorStub.CreateDictionaryOfThreePairs(new object[]
                 {
                     "BindingKeyword",
                     new string[]
@@ -2463,12 +2464,12 @@ internal static class ExportsDefinitions0
                 "Accessors",
                 33554726
             })),
-            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.e(new object[]
+            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.CreateDictionaryOfFourPairs(new object[]
             {
                 "ContractName",
                 "NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod",
                 "Metadata",
-                StandardDictionaryGeneratorStub.d(new object[]
+                StandardDictionaryGeneratorStub.CreateDictionaryOfThreePairs(new object[]
                 {
                     "XmlLocalName",
                     new string[]
@@ -2499,12 +2500,12 @@ internal static class ExportsDefinitions0
     {
         return new ExportDefinition[]
         {
-            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.d(new object[]
+            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.CreateDictionaryOfThreePairs(new object[]
             {
                 "ContractName",
                 "NationalInstruments.Hmi.Core.Controls.Models.CondensingActionCollator",
                 "Metadata",
-                StandardDictionaryGeneratorStub.b(new object[]
+                StandardDictionaryGeneratorStub.CreateDictionaryOfOnePair(new object[]
                 {
                     "ExportTypeIdentity",
                     "NationalInstruments.Hmi.Core.Controls.Models.CondensingActionCollator"
@@ -2523,12 +2524,12 @@ internal static class ExportsDefinitions0
     {
         return new ExportDefinition[]
         {
-            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.d(new object[]
+            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.CreateDictionaryOfThreePairs(new object[]
             {
                 "ContractName",
                 "NationalInstruments.SourceModel.BatchRuleFactory",
                 "Metadata",
-                StandardDictionaryGeneratorStub.c(new object[]
+                StandardDictionaryGeneratorStub.CreateDictionaryOfTwoPairs(new object[]
                 {
                     "SupportedDefinitionTypes",
                     "NationalInstruments.Hmi.Core.Screen.BaseScreenModel",
@@ -2548,12 +2549,12 @@ internal static class ExportsDefinitions0
     {
         return new ExportDefinition[]
         {
-            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.e(new object[]
+            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.CreateDictionaryOfFourPairs(new object[]
             {
                 "ContractName",
                 "NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod",
                 "Metadata",
-                StandardDictionaryGeneratorStub.d(new object[]
+                StandardDictionaryGeneratorStub.CreateDictionaryOfThreePairs(new object[]
                 {
                     "XmlLocalName",
                     new string[]
@@ -2583,12 +2584,12 @@ internal static class ExportsDefinitions0
     {
         return new ExportDefinition[]
         {
-            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.e(new object[]
+            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.CreateDictionaryOfFourPairs(new object[]
             {
                 "ContractName",
                 "NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod",
                 "Metadata",
-                StandardDictionaryGeneratorStub.d(new object[]
+                StandardDictionaryGeneratorStub.CreateDictionaryOfThreePairs(new object[]
                 {
                     "XmlLocalName",
                     new string[]
@@ -2619,12 +2620,12 @@ internal static class ExportsDefinitions0
     {
         return new ExportDefinition[]
         {
-            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.e(new object[]
+            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.CreateDictionaryOfFourPairs(new object[]
             {
                 "ContractName",
                 "NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod",
                 "Metadata",
-                StandardDictionaryGeneratorStub.d(new object[]
+                StandardDictionaryGeneratorStub.CreateDictionaryOfThreePairs(new object[]
                 {
                     "XmlLocalName",
                     new string[]
@@ -2654,12 +2655,12 @@ internal static class ExportsDefinitions0
     {
         return new ExportDefinition[]
         {
-            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.e(new object[]
+            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.CreateDictionaryOfFourPairs(new object[]
             {
                 "ContractName",
                 "NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod",
                 "Metadata",
-                StandardDictionaryGeneratorStub.d(new object[]
+                StandardDictionaryGeneratorStub.CreateDictionaryOfThreePairs(new object[]
                 {
                     "XmlLocalName",
                     new string[]
@@ -2691,12 +2692,12 @@ internal static class ExportsDefinitions0
     {
         return new ExportDefinition[]
         {
-            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.e(new object[]
+            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.CreateDictionaryOfFourPairs(new object[]
             {
                 "ContractName",
                 "NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod",
                 "Metadata",
-                StandardDictionaryGeneratorStub.d(new object[]
+                StandardDictionaryGeneratorStub.CreateDictionaryOfThreePairs(new object[]
                 {
                     "XmlLocalName",
                     new string[]
@@ -2727,12 +2728,12 @@ internal static class ExportsDefinitions0
     {
         return new ExportDefinition[]
         {
-            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.e(new object[]
+            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.CreateDictionaryOfFourPairs(new object[]
             {
                 "ContractName",
                 "NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod",
                 "Metadata",
-                StandardDictionaryGeneratorStub.d(new object[]
+                StandardDictionaryGeneratorStub.CreateDictionaryOfThreePairs(new object[]
                 {
                     "XmlLocalName",
                     new string[]
@@ -2766,12 +2767,12 @@ internal static class ExportsDefinitions0
     {
         return new ExportDefinition[]
         {
-            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.d(new object[]
+            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.CreateDictionaryOfThreePairs(new object[]
             {
                 "ContractName",
                 "System.ComponentModel.TypeConverter",
                 "Metadata",
-                StandardDictionaryGeneratorStub.d(new object[]
+                StandardDictionaryGeneratorStub.CreateDictionaryOfThreePairs(new object[]
                 {
                     "ConvertedType",
                     "NationalInstruments.Hmi.Core.Controls.Models.TimestampDisplayFormat",
@@ -2794,12 +2795,12 @@ internal static class ExportsDefinitions0
     {
         return new ExportDefinition[]
         {
-            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.d(new object[]
+            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.CreateDictionaryOfThreePairs(new object[]
             {
                 "ContractName",
                 "System.ComponentModel.TypeConverter",
                 "Metadata",
-                StandardDictionaryGeneratorStub.d(new object[]
+                StandardDictionaryGeneratorStub.CreateDictionaryOfThreePairs(new object[]
                 {
                     "ConvertedType",
                     "NationalInstruments.Hmi.Core.Controls.BooleanRangeBehaviorState",
@@ -2821,12 +2822,12 @@ internal static class ExportsDefinitions0
     {
         return new ExportDefinition[]
         {
-            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.d(new object[]
+            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.CreateDictionaryOfThreePairs(new object[]
             {
                 "ContractName",
                 "System.ComponentModel.TypeConverter",
                 "Metadata",
-                StandardDictionaryGeneratorStub.d(new object[]
+                StandardDictionaryGeneratorStub.CreateDictionaryOfThreePairs(new object[]
                 {
                     "ConvertedType",
                     "NationalInstruments.Hmi.Core.Controls.WindowType",
@@ -2848,12 +2849,12 @@ internal static class ExportsDefinitions0
     {
         return new ExportDefinition[]
         {
-            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.d(new object[]
+            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.CreateDictionaryOfThreePairs(new object[]
             {
                 "ContractName",
                 "System.ComponentModel.TypeConverter",
                 "Metadata",
-                StandardDictionaryGeneratorStub.d(new object[]
+                StandardDictionaryGeneratorStub.CreateDictionaryOfThreePairs(new object[]
                 {
                     "ConvertedType",
                     "NationalInstruments.Hmi.Core.Controls.AveragingMode",
@@ -2875,12 +2876,12 @@ internal static class ExportsDefinitions0
     {
         return new ExportDefinition[]
         {
-            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.d(new object[]
+            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.CreateDictionaryOfThreePairs(new object[]
             {
                 "ContractName",
                 "System.ComponentModel.TypeConverter",
                 "Metadata",
-                StandardDictionaryGeneratorStub.d(new object[]
+                StandardDictionaryGeneratorStub.CreateDictionaryOfThreePairs(new object[]
                 {
                     "ConvertedType",
                     "NationalInstruments.Hmi.Core.Controls.WeightingType",
@@ -2903,12 +2904,12 @@ internal static class ExportsDefinitions0
     {
         return new ExportDefinition[]
         {
-            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.e(new object[]
+            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.CreateDictionaryOfFourPairs(new object[]
             {
                 "ContractName",
                 "NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod",
                 "Metadata",
-                StandardDictionaryGeneratorStub.d(new object[]
+                StandardDictionaryGeneratorStub.CreateDictionaryOfThreePairs(new object[]
                 {
                     "XmlLocalName",
                     new string[]
@@ -2939,12 +2940,12 @@ internal static class ExportsDefinitions0
     {
         return new ExportDefinition[]
         {
-            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.e(new object[]
+            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.CreateDictionaryOfFourPairs(new object[]
             {
                 "ContractName",
                 "NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod",
                 "Metadata",
-                StandardDictionaryGeneratorStub.d(new object[]
+                StandardDictionaryGeneratorStub.CreateDictionaryOfThreePairs(new object[]
                 {
                     "XmlLocalName",
                     new string[]
@@ -2975,12 +2976,12 @@ internal static class ExportsDefinitions0
     {
         return new ExportDefinition[]
         {
-            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.e(new object[]
+            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.CreateDictionaryOfFourPairs(new object[]
             {
                 "ContractName",
                 "NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod",
                 "Metadata",
-                StandardDictionaryGeneratorStub.d(new object[]
+                StandardDictionaryGeneratorStub.CreateDictionaryOfThreePairs(new object[]
                 {
                     "XmlLocalName",
                     new string[]
@@ -3010,12 +3011,12 @@ internal static class ExportsDefinitions0
     {
         return new ExportDefinition[]
         {
-            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.e(new object[]
+            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.CreateDictionaryOfFourPairs(new object[]
             {
                 "ContractName",
                 "NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod",
                 "Metadata",
-                StandardDictionaryGeneratorStub.d(new object[]
+                StandardDictionaryGeneratorStub.CreateDictionaryOfThreePairs(new object[]
                 {
                     "XmlLocalName",
                     new string[]
@@ -3050,12 +3051,12 @@ internal static class ExportsDefinitions0
         // entry without the other makes the two contracts describe that member differently.
         return new ExportDefinition[]
         {
-            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.d(new object[]
+            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.CreateDictionaryOfThreePairs(new object[]
             {
                 "ContractName",
                 "NationalInstruments.Hmi.Core.ApplicationSettings.EngineHistoryApplicationSettings",
                 "Metadata",
-                StandardDictionaryGeneratorStub.d(new object[]
+                StandardDictionaryGeneratorStub.CreateDictionaryOfThreePairs(new object[]
                 {
                     "BindingKeyword",
                     new string[]
@@ -3073,12 +3074,12 @@ internal static class ExportsDefinitions0
                 "Accessors",
                 33554811
             })),
-            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.d(new object[]
+            CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.CreateDictionaryOfThreePairs(new object[]
             {
                 "ContractName",
                 "NationalInstruments.DynamicProperties.ExposeExportedPropertySymbolsAttribute",
                 "Metadata",
-                StandardDictionaryGeneratorStub.d(new object[]
+                StandardDictionaryGeneratorStub.CreateDictionaryOfThreePairs(new object[]
                 {
                     "BindingKeyword",
                     new string[]

@@ -15,7 +15,7 @@ internal static class ImportsDefinitions0
         {
             CachingStub0.CreateImportDefinition(
             partDefinition,
-            StandardDictionaryGeneratorStub.d(
+            StandardDictionaryGeneratorStub.CreateDictionaryOfThreePairs(
                 "ContractName", "NationalInstruments.Composition.ICompositionHost",
                 "RequiredTypeIdentity", "NationalInstruments.Composition.ICompositionHost",
                 "Accessors", new[] {100663455, 100663456})),
@@ -28,7 +28,7 @@ internal static class ImportsDefinitions0
         {
             CachingStub0.CreateImportDefinition(
             partDefinition,
-            StandardDictionaryGeneratorStub.d(
+            StandardDictionaryGeneratorStub.CreateDictionaryOfThreePairs(
                 "ContractName", "NationalInstruments.Composition.ICompositionHost",
                 "RequiredTypeIdentity", "NationalInstruments.Composition.ICompositionHost",
                 "Accessors", new[] {100663634, 100663635})),
@@ -41,7 +41,7 @@ internal static class ImportsDefinitions0
         {
             CachingStub0.CreateImportDefinition(
             partDefinition,
-            StandardDictionaryGeneratorStub.d(
+            StandardDictionaryGeneratorStub.CreateDictionaryOfThreePairs(
                 "ContractName", "NationalInstruments.Composition.ICompositionHost",
                 "RequiredTypeIdentity", "NationalInstruments.Composition.ICompositionHost",
                 "Accessors", new[] {100663882, 100663883})),
@@ -58,7 +58,7 @@ internal static class ImportsDefinitions0
         {
             CachingStub0.CreateImportDefinition(
             partDefinition,
-            StandardDictionaryGeneratorStub.e(
+            StandardDictionaryGeneratorStub.CreateDictionaryOfFourPairs(
                 "ContractName", "NationalInstruments.PanelCommon.SourceModel.IModelPropertyInfo",
                 "RequiredTypeIdentity", "NationalInstruments.PanelCommon.SourceModel.IModelPropertyInfo",
                 "Cardinality", (object)ImportCardinality.ZeroOrMore,
@@ -77,11 +77,11 @@ internal static class ImportsDefinitions0
         {
             CachingStub0.CreateImportDefinition(
             partDefinition,
-            StandardDictionaryGeneratorStub.e(
+            StandardDictionaryGeneratorStub.CreateDictionaryOfFourPairs(
                 "ContractName", "NationalInstruments.Composition.ICompositionHost",
                 "RequiredTypeIdentity", "NationalInstruments.Composition.ICompositionHost",
                 "ImportType", "Parameter",
-                "Parameter", StandardDictionaryGeneratorStub.c(
+                "Parameter", StandardDictionaryGeneratorStub.CreateDictionaryOfTwoPairs(
                     "ParameterPosition", (object)0,
                     "ParameterConstructor", (object)100666148))),
         };

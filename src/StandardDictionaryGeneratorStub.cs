@@ -153,28 +153,28 @@ internal abstract class StandardDictionaryGeneratorStub
     /// <summary>
     /// Builds the dictionary of one name/value pair, given as name, value.
     /// </summary>
-    internal static Dictionary<string, object> b(params object[] pairs)
+    internal static Dictionary<string, object> CreateDictionaryOfOnePair(params object[] pairs)
     {
         return CreateDictionary((string)pairs[0], pairs[1]);
     }
     /// <summary>
     /// Builds the dictionary of two name/value pairs, given in order.
     /// </summary>
-    internal static Dictionary<string, object> c(params object[] pairs)
+    internal static Dictionary<string, object> CreateDictionaryOfTwoPairs(params object[] pairs)
     {
         return CreateDictionary((string)pairs[0], pairs[1], (string)pairs[2], pairs[3]);
     }
     /// <summary>
     /// Builds the dictionary of three name/value pairs, given in order.
     /// </summary>
-    internal static Dictionary<string, object> d(params object[] pairs)
+    internal static Dictionary<string, object> CreateDictionaryOfThreePairs(params object[] pairs)
     {
         return CreateDictionary((string)pairs[0], pairs[1], (string)pairs[2], pairs[3], (string)pairs[4], pairs[5]);
     }
     /// <summary>
     /// Builds the dictionary of four name/value pairs, given in order.
     /// </summary>
-    internal static Dictionary<string, object> e(params object[] pairs)
+    internal static Dictionary<string, object> CreateDictionaryOfFourPairs(params object[] pairs)
     {
         return CreateDictionary(
             (string)pairs[0], pairs[1], (string)pairs[2], pairs[3], (string)pairs[4], pairs[5], (string)pairs[6], pairs[7]);
