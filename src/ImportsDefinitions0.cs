@@ -61,7 +61,7 @@ internal static class ImportsDefinitions0
             StandardDictionaryGeneratorStub.CreateDictionaryOfFourPairs(
                 "ContractName", "NationalInstruments.PanelCommon.SourceModel.IModelPropertyInfo",
                 "RequiredTypeIdentity", "NationalInstruments.PanelCommon.SourceModel.IModelPropertyInfo",
-                "Cardinality", (object)ImportCardinality.ZeroOrMore,
+                "Cardinality", ImportCardinality.ZeroOrMore,
                 "Accessors", new[] {100665068, 100665069})),
         };
     }
@@ -82,8 +82,8 @@ internal static class ImportsDefinitions0
                 "RequiredTypeIdentity", "NationalInstruments.Composition.ICompositionHost",
                 "ImportType", "Parameter",
                 "Parameter", StandardDictionaryGeneratorStub.CreateDictionaryOfTwoPairs(
-                    "ParameterPosition", (object)0,
-                    "ParameterConstructor", (object)100666148))),
+                    "ParameterPosition", 0,
+                    "ParameterConstructor", 100666148))),
         };
     }
 }
